@@ -15,9 +15,13 @@ namespace ObviTia.Example
 				probe.Completed += (sender, e) =>
 				{
 					if (e.Reply == null)
+					{
 						Console.WriteLine("{0}: no reply", e.Host);
+					}
 					else
+					{
 						Console.WriteLine("{0}: {1} in {2} ms", e.Host, e.Reply.Status, e.Reply.RoundtripTime);
+					}
 					pending.Signal();
 				};
 				probe.Start(host);
